@@ -20,4 +20,13 @@ namespace Dratetix
 
 		void restorePurchase ();
 	}
+
+	/// <summary>
+	/// Price tiers of the game's currency packs, bought by purchaseCurrency and priced by getCurrencyPrice.
+	/// </summary>
+	public enum CurrencyTier {
+		Tier1,
+		Tier2,
+		Tier3
+	}
 }
